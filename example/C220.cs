@@ -1,0 +1,7 @@
+#:project ../src/FiDTDownloadTest/BrilatorFdSdk
+using System;
+using Brilator.FaceID;
+
+IHWDevType device = new DEV_C220();
+Console.WriteLine($"{device.LocalizedDisplayStr}: type {device.HWDevType}, algorithm {device.AlgorithmVersion}");
+Console.WriteLine("Commands: " + string.Join(", ", device.CommandStrings));
