@@ -1,5 +1,4 @@
 #:project ../src/FiDTDownloadTest/BrilatorFdSdk
-using System;
 using Brilator.FaceID;
 
 IHWDevType device = new DEV_C220();
