@@ -119,10 +119,6 @@ namespace Brilator.FaceID
             }
         }
 
-        #endregion 成员
-
-        #region IHWDevType 成员
-
         /// <summary>
         /// 支持的命令字符列表
         /// </summary>
@@ -147,10 +143,6 @@ namespace Brilator.FaceID
                 return list;
             }
         }
-
-        #endregion IHWDevType 成员
-
-        #region IHWDevType 成员
 
         /// <summary>
         /// 本地化显示字符
